@@ -11,6 +11,13 @@ using System.Numerics;
 [DefaultValue(FileAttributes.Normal)]
 [Flags]
 public enum FileAttributes: Int32 {Normal = 128, Archive = 32, Compressed = 2048, Encrypted = 16384, Hidden = 2, [ComVisible(false)] IntegrityStream = 32768, [ComVisible(false)] NoScrubData = 131072, NotContentIndexed = 8192, Offline = 4096, ReadOnly = 1, ReparsePoint = 1024, SparseFile = 512, System = 4, Temporary = 256}
+/// <summary>
+/// Values match the framework's file attributes, so a cast keeps every bit.
+/// </summary>
+[Serializable]
+[DefaultValue(DirectoryAttributes.Directory)]
+[Flags]
+public enum DirectoryAttributes: Int32 {Directory = 16, Archive = 32, Compressed = 2048, Encrypted = 16384, Hidden = 2, [ComVisible(false)] IntegrityStream = 32768, [ComVisible(false)] NoScrubData = 131072, NotContentIndexed = 8192, Offline = 4096, ReadOnly = 1, ReparsePoint = 1024, SparseFile = 512, System = 4, Temporary = 256}
 [Serializable]
 [Flags]
 public enum FileCreationOptions: Int32 {None = 0, Asynchronous = 1073741824, Encrypted = 16384, RandomAccess = 268435456, SequentialScan = 134217728, WriteThrough = -2147483648}
@@ -38,6 +45,8 @@ public enum FileSystemEntryAttributes: Int32 {Normal = 128, Archive = 32, Compre
 namespace WELTEDEX.IO.MetaData {
 using System;
 using WELTEDEX.IO;
+public interface IFileSystemEntryMetaData {
+DateTimeOffset DateModified {get;}}
 public interface IDirectoryMetaData: IFileSystemEntryMetaData {
 DirectoryAttributes Attributes {get; set;}}
 public interface IFileMetaData: IFileSystemEntryMetaData {
