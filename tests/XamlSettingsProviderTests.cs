@@ -12,6 +12,11 @@ namespace WELTEDEX.Tests
 
     public class XamlSettingsProviderTests
     {
+        private class ProviderWithoutFile : XamlSettingsProvider<TestSettings>
+        {
+            protected override TestSettings ReadContent() => new TestSettings();
+        }
+
         private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xaml");
 
         private void Write(string xaml, int hoursFromNow)
@@ -53,6 +58,9 @@ namespace WELTEDEX.Tests
 
             Write(Settings("two"), 1);
             Assert.Equal("two", provider.Content.Text);
+
+            var withoutFile = new ProviderWithoutFile();
+            Assert.Same(withoutFile.Content, withoutFile.Content);
         }
     }
 }

@@ -34,9 +34,12 @@ namespace WELTEDEX.Configuration
             get
             {
                 // No read yet means the file is always read; after that, content is cached until
-                // the file is modified after the last read.
+                // the file is modified after the last read, or for good when there is no file.
                 if (_lastReadDate != null)
                 {
+                    if (_fileName == null)
+                        return _content;
+
                     var lastModified = IO.FileSystem.Context.Get(_fileName).DateModified;
 
                     // Strict comparison: a modification time equal to the last read time forces a
