@@ -16,7 +16,8 @@ namespace WELTEDEX.Drawing
             // Taking the smaller ratio makes both sides fit; e.g. 800x400 into 200x200 gives
             // min(0.25, 0.5) = 0.25, so 200x100.
             var ratio = Math.Min(maximumSize.Width / actualWidth, maximumSize.Height / actualHeight);
-            return image.GetThumbnailImage((int)Math.Round(actualWidth * ratio), (int)Math.Round(actualHeight * ratio), callback, IntPtr.Zero);
+            // A side never rounds below one pixel, which GetThumbnailImage would refuse.
+            return image.GetThumbnailImage(Math.Max(1, (int)Math.Round(actualWidth * ratio)), Math.Max(1, (int)Math.Round(actualHeight * ratio)), callback, IntPtr.Zero);
         }
     }
 }
