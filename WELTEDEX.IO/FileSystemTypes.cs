@@ -1,12 +1,7 @@
 namespace WELTEDEX.IO {
 using System;
 using System.ComponentModel;
-using System.IO;
 using System.Runtime.InteropServices;
-using System.Security;
-using System.Security.Permissions;
-using Microsoft.Win32.SafeHandles;
-using System.Numerics;
 [Serializable]
 [DefaultValue(FileAttributes.Normal)]
 [Flags]
@@ -44,7 +39,6 @@ public enum FileSystemEntryAttributes: Int32 {Normal = 128, Archive = 32, Compre
 }
 namespace WELTEDEX.IO.MetaData {
 using System;
-using WELTEDEX.IO;
 public interface IFileSystemEntryMetaData {
 DateTimeOffset DateModified {get;}}
 public interface IDirectoryMetaData: IFileSystemEntryMetaData {
