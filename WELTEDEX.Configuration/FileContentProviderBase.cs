@@ -50,12 +50,11 @@ namespace WELTEDEX.Configuration
 
                 try
                 {
-                    var content = ReadContent();
-                    _content = content;
+                    _content = ReadContent();
                     // Recorded only after ReadContent succeeds, so a failed read leaves the
                     // previous cache and timestamp intact.
                     _lastReadDate = DateTimeOffset.UtcNow;
-                    return content;
+                    return _content;
                 }
                 catch (Exception ex)
                 {
